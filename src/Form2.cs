@@ -103,14 +103,15 @@ namespace CyberCookingTimer
             if ((numericUpDownTimMnt.Value == 0.0m && numericUpDownTimSec.Value == 0.0m) || (numericUpDownTimMnt.Text == "" && numericUpDownTimSec.Text == ""))
             {
                 Form1.clickSESnd.Play();
-                // This flag is static, so it outlives this dialog. This class only ever sets it to
-                // 1 and never clears it.
+                // This flag is static, so it outlives this dialog. It is 1 here and 0 again when a
+                // time is set.
                 noSetFlag = 1;
             }
             //時間設定
             else
             {
                 Form1.activateSESnd.Play();
+                noSetFlag = 0;
                 DateTime now = DateTime.Now;
                 // Only minutes and seconds go into the span, so the result is always under one
                 // hour past now; the Maximum of 59 on both fields caps it at 59:59.
