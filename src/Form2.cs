@@ -192,10 +192,12 @@ namespace CyberCookingTimer
         { 
             // An empty field sets Value to 0 so the OK check and the step buttons see zero. The
             // text is then blanked again so the field stays visibly empty instead of showing "0".
+            // It is blanked in the field's own text box (Controls[1]): the control's Text setter
+            // writes the value back as "0" under Mono.
             if (numericUpDownTimMnt.Text == "")
             {
                 numericUpDownTimMnt.Value = 0.0m;
-                numericUpDownTimMnt.Text = "";
+                numericUpDownTimMnt.Controls[1].Text = "";
             }
             // Keeps at most two typed characters, for example "123" becomes "12". Values above 59
             // are still left to the control's own Maximum.
@@ -212,7 +214,7 @@ namespace CyberCookingTimer
             if (numericUpDownTimSec.Text == "")
             {
                 numericUpDownTimSec.Value = 0.0m;
-                numericUpDownTimSec.Text = "";
+                numericUpDownTimSec.Controls[1].Text = "";
             }
             if (numericUpDownTimSec.Text.Length >= 3) numericUpDownTimSec.Text = numericUpDownTimSec.Text.Substring(0, 2);
             numericUpDownTimSec.Select(numericUpDownTimSec.Text.Length, 0);
