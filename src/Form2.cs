@@ -314,9 +314,11 @@ namespace CyberCookingTimer
             if (numericUpDownTimMnt.Value < 59)
             {
                 // Invoke blocks this timer thread until the UI thread has applied the step. With a
-                // 50 ms period, a slow UI lets callbacks queue up behind each other.
+                // 50 ms period, a slow UI lets callbacks queue up behind each other, each having
+                // passed the bound above, so the bound is checked again on the UI thread.
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimMnt.Value >= 59) return;
                     this.numericUpDownTimMnt.Value += 1;
                     Form1.changeSESnd.Play();
                     numericUpDownTimMnt.Select(numericUpDownTimMnt.Text.Length, 0);
@@ -376,6 +378,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimMnt.Value > 49) return;
                     this.numericUpDownTimMnt.Value += 10;
                     Form1.changeSESnd.Play();
                     numericUpDownTimMnt.Select(numericUpDownTimMnt.Text.Length, 0);
@@ -433,6 +436,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimMnt.Value <= 0) return;
                     this.numericUpDownTimMnt.Value -= 1;
                     Form1.changeSESnd.Play();
                     numericUpDownTimMnt.Select(numericUpDownTimMnt.Text.Length, 0);
@@ -490,6 +494,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimMnt.Value < 11) return;
                     this.numericUpDownTimMnt.Value -= 10;
                     Form1.changeSESnd.Play();
                     numericUpDownTimMnt.Select(numericUpDownTimMnt.Text.Length, 0);
@@ -546,6 +551,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimSec.Value >= 59) return;
                     this.numericUpDownTimSec.Value += 1;
                     Form1.changeSESnd.Play();
                     numericUpDownTimSec.Select(numericUpDownTimSec.Text.Length, 0);
@@ -603,6 +609,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimSec.Value > 49) return;
                     this.numericUpDownTimSec.Value += 10;
                     Form1.changeSESnd.Play();
                     numericUpDownTimSec.Select(numericUpDownTimSec.Text.Length, 0);
@@ -659,6 +666,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimSec.Value <= 0) return;
                     this.numericUpDownTimSec.Value -= 1;
                     Form1.changeSESnd.Play();
                     numericUpDownTimSec.Select(numericUpDownTimSec.Text.Length, 0);
@@ -716,6 +724,7 @@ namespace CyberCookingTimer
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (this.numericUpDownTimSec.Value < 11) return;
                     this.numericUpDownTimSec.Value -= 10;
                     Form1.changeSESnd.Play();
                     numericUpDownTimSec.Select(numericUpDownTimSec.Text.Length, 0);

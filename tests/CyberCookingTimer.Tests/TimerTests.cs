@@ -143,18 +143,27 @@ namespace CyberCookingTimer.Tests
                 Pump(1000);
                 Assert.Equal(released, minutes.Value);
 
-                var repeats = new (System.Threading.TimerCallback step, NumericUpDown box, decimal start, decimal expected)[]
+                // Two ticks of a held button overlap while the UI is busy, both reading the start
+                // value before either step is applied. Neither may step out of range. A single
+                // tick takes the step that ends at the bound.
+                var repeats = new (System.Threading.TimerCallback step, NumericUpDown box, decimal start, decimal expected, int ticks)[]
                 {
-                    (form2.MntKeepUp, minutes, 59, 59), (form2.MntKeepDown, minutes, 0, 0),
-                    (form2.MntKeepUpS, minutes, 55, 59), (form2.MntKeepDownS, minutes, 5, 0),
-                    (form2.SecKeepUp, seconds, 58, 59), (form2.SecKeepDown, seconds, 1, 0),
-                    (form2.SecKeepUpS, seconds, 59, 59), (form2.SecKeepDownS, seconds, 0, 0),
+                    (form2.MntKeepUp, minutes, 58, 59, 2), (form2.MntKeepDown, minutes, 1, 0, 2),
+                    (form2.MntKeepUpS, minutes, 49, 59, 2), (form2.MntKeepDownS, minutes, 11, 1, 2),
+                    (form2.MntKeepUpS, minutes, 55, 59, 1), (form2.MntKeepDownS, minutes, 5, 0, 1),
+                    (form2.SecKeepUp, seconds, 58, 59, 2), (form2.SecKeepDown, seconds, 1, 0, 2),
+                    (form2.SecKeepUpS, seconds, 49, 59, 2), (form2.SecKeepDownS, seconds, 11, 1, 2),
+                    (form2.SecKeepUpS, seconds, 55, 59, 1), (form2.SecKeepDownS, seconds, 5, 0, 1),
                 };
                 foreach (var repeat in repeats)
                 {
                     repeat.box.Value = repeat.start;
-                    repeat.step(null);
-                    Assert.True(repeat.expected == repeat.box.Value, repeat.step.Method.Name + " from " + repeat.start + " gave " + repeat.box.Value);
+                    Exception thrown = null;
+                    for (int i = 0; i < repeat.ticks; i++)
+                        new System.Threading.Thread(() => { try { repeat.step(null); } catch (Exception ex) { thrown = ex; } }).Start();
+                    System.Threading.Thread.Sleep(100);
+                    Pump(200);
+                    Assert.True(thrown == null && repeat.expected == repeat.box.Value, repeat.step.Method.Name + " from " + repeat.start + " gave " + repeat.box.Value + " " + thrown);
                 }
             });
         }
