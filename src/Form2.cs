@@ -809,11 +809,11 @@ namespace CyberCookingTimer
             }
 
             // 数値ボタンかどうか
-            if ((e.KeyValue < 48 || 57 < e.KeyValue) &&
-                (e.KeyValue < 96 || 105 < e.KeyValue))
+            if ((e.KeyValue < (int)Keys.D0 || (int)Keys.D9 < e.KeyValue) &&
+                (e.KeyValue < (int)Keys.NumPad0 || (int)Keys.NumPad9 < e.KeyValue))
             {
                 // Back以外なら押下を無視
-                if (e.KeyValue != 8)
+                if (e.KeyValue != (int)Keys.Back)
                 {
                     e.SuppressKeyPress = true;
                     return;
@@ -835,11 +835,11 @@ namespace CyberCookingTimer
             }
 
             // 数値ボタンかどうか
-            if ((e.KeyValue < 48 || 57 < e.KeyValue) &&
-                (e.KeyValue < 96 || 105 < e.KeyValue))
+            if ((e.KeyValue < (int)Keys.D0 || (int)Keys.D9 < e.KeyValue) &&
+                (e.KeyValue < (int)Keys.NumPad0 || (int)Keys.NumPad9 < e.KeyValue))
             {
                 // Back以外なら押下を無視
-                if (e.KeyValue != 8)
+                if (e.KeyValue != (int)Keys.Back)
                 {
                     e.SuppressKeyPress = true;
                     return;
