@@ -36,7 +36,7 @@ namespace CyberCookingTimer
             this.panelMntTop = new System.Windows.Forms.Panel();
             this.buttonMntUp = new System.Windows.Forms.Button();
             this.panelSecBack = new System.Windows.Forms.Panel();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.panelSecBottom = new System.Windows.Forms.Panel();
             this.panelSecTop = new System.Windows.Forms.Panel();
             this.buttonSecUp = new System.Windows.Forms.Button();
             this.buttonSecDown = new System.Windows.Forms.Button();
@@ -45,7 +45,7 @@ namespace CyberCookingTimer
             this.buttonSecUpS = new System.Windows.Forms.Button();
             this.buttonSecDownS = new System.Windows.Forms.Button();
             this.panelMntLeft = new System.Windows.Forms.Panel();
-            this.panel2 = new System.Windows.Forms.Panel();
+            this.panelSecLeft = new System.Windows.Forms.Panel();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimMnt)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimSec)).BeginInit();
@@ -313,20 +313,20 @@ namespace CyberCookingTimer
             // panelSecBack
             // 
             this.panelSecBack.BackColor = System.Drawing.Color.Black;
-            this.panelSecBack.Controls.Add(this.panel1);
+            this.panelSecBack.Controls.Add(this.panelSecBottom);
             this.panelSecBack.Controls.Add(this.panelSecTop);
             this.panelSecBack.Location = new System.Drawing.Point(56, 96);
             this.panelSecBack.Name = "panelSecBack";
             this.panelSecBack.Size = new System.Drawing.Size(224, 46);
             this.panelSecBack.TabIndex = 20;
             // 
-            // panel1
+            // panelSecBottom
             // 
-            this.panel1.BackColor = System.Drawing.Color.LimeGreen;
-            this.panel1.Location = new System.Drawing.Point(0, 44);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(182, 2);
-            this.panel1.TabIndex = 29;
+            this.panelSecBottom.BackColor = System.Drawing.Color.LimeGreen;
+            this.panelSecBottom.Location = new System.Drawing.Point(0, 44);
+            this.panelSecBottom.Name = "panelSecBottom";
+            this.panelSecBottom.Size = new System.Drawing.Size(182, 2);
+            this.panelSecBottom.TabIndex = 29;
             // 
             // panelSecTop
             // 
@@ -476,13 +476,13 @@ namespace CyberCookingTimer
             this.panelMntLeft.Size = new System.Drawing.Size(2, 44);
             this.panelMntLeft.TabIndex = 28;
             // 
-            // panel2
+            // panelSecLeft
             // 
-            this.panel2.BackColor = System.Drawing.Color.LimeGreen;
-            this.panel2.Location = new System.Drawing.Point(56, 97);
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(2, 44);
-            this.panel2.TabIndex = 29;
+            this.panelSecLeft.BackColor = System.Drawing.Color.LimeGreen;
+            this.panelSecLeft.Location = new System.Drawing.Point(56, 97);
+            this.panelSecLeft.Name = "panelSecLeft";
+            this.panelSecLeft.Size = new System.Drawing.Size(2, 44);
+            this.panelSecLeft.TabIndex = 29;
             // 
             // timer1
             // 
@@ -495,7 +495,7 @@ namespace CyberCookingTimer
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.ClientSize = new System.Drawing.Size(375, 210);
-            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panelSecLeft);
             this.Controls.Add(this.panelMntLeft);
             this.Controls.Add(this.buttonSecDownS);
             this.Controls.Add(this.buttonSecUpS);
@@ -564,9 +564,9 @@ namespace CyberCookingTimer
         private System.Windows.Forms.Panel panelMntTop;
         private System.Windows.Forms.Panel panelSecTop;
         private System.Windows.Forms.Panel panelMntBottom;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panelSecBottom;
         private System.Windows.Forms.Panel panelMntLeft;
-        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panelSecLeft;
         private System.Windows.Forms.Timer timer1;
     }
 }
