@@ -189,7 +189,7 @@ namespace CyberCookingTimer
         }
 
         public void numericUpDownTimMnt_TextChanged(object sender, EventArgs e)
-        { 
+        {
             // An empty field sets Value to 0 so the OK check and the step buttons see zero. The
             // text is then blanked again so the field stays visibly empty instead of showing "0".
             // It is blanked in the field's own text box (Controls[1]): the control's Text setter
@@ -202,11 +202,9 @@ namespace CyberCookingTimer
             // Keeps at most two typed characters, for example "123" becomes "12". Values above 59
             // are still left to the control's own Maximum.
             if (numericUpDownTimMnt.Text.Length >= 3) numericUpDownTimMnt.Text = numericUpDownTimMnt.Text.Substring(0, 2);
-            
-                // Moves the caret to the end so the next typed digit is appended. Setting Text
-                // re-raises TextChanged, and the second pass finds nothing left to trim.
-                numericUpDownTimMnt.Select(numericUpDownTimMnt.Text.Length, 0);
-            
+            // Moves the caret to the end so the next typed digit is appended. Setting Text
+            // re-raises TextChanged, and the second pass finds nothing left to trim.
+            numericUpDownTimMnt.Select(numericUpDownTimMnt.Text.Length, 0);
         }
 
         public void numericUpDownTimSec_TextChanged(object sender, EventArgs e)
