@@ -72,7 +72,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J2_DialogOpensCentredWithThreeMinutesAndFlashes()
+        public void DialogOpensCentredWithThreeMinutesAndFlashes()
         {
             WithDialog(form2 =>
             {
@@ -92,7 +92,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J1_ProgramStartsAndKeepsRunning()
+        public void ProgramStartsAndKeepsRunning()
         {
             using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(Form1).Assembly.Location + "\"") { UseShellExecute = false }))
             {
@@ -102,7 +102,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J3_StepButtonsKeepTheirBounds()
+        public void StepButtonsKeepTheirBounds()
         {
             var steps = new (string button, decimal start, decimal expected)[]
             {
@@ -126,7 +126,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J4_HoldRepeatsWithinBoundsUntilRelease()
+        public void HoldRepeatsWithinBoundsUntilRelease()
         {
             WithDialog(form2 =>
             {
@@ -169,7 +169,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J5_TypingTakesTwoDigitsAndEmptyIsZero()
+        public void TypingTakesTwoDigitsAndEmptyIsZero()
         {
             WithDialog(form2 =>
             {
@@ -203,7 +203,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J6_OkWithATimeArmsTheMainWindow()
+        public void OkWithATimeArmsTheMainWindow()
         {
             SetAndPress(1, 30, "buttonOK");
             Assert.InRange((form1.alarmTime - DateTime.Now).TotalSeconds, 88, 90);
@@ -211,7 +211,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J7_OkWithNoTimeArmsNothingButALaterTimeDoes()
+        public void OkWithNoTimeArmsNothingButALaterTimeDoes()
         {
             SetAndPress(0, 0, "buttonOK");
             Assert.Equal(default(DateTime), form1.alarmTime);
@@ -221,7 +221,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J8_CancelAndCloseLeaveTheAlarmAsItWas()
+        public void CancelAndCloseLeaveTheAlarmAsItWas()
         {
             SetAndPress(10, 0, "buttonCancel");
             Assert.Equal(default(DateTime), form1.alarmTime);
@@ -233,7 +233,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J9_AlarmRingsOnceAtTheTimeAndOnTheNextDay()
+        public void AlarmRingsOnceAtTheTimeAndOnTheNextDay()
         {
             Label time = Find<Label>(form1, "labelTime");
             SetAndPress(0, 1, "buttonOK");
@@ -255,7 +255,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J10_LanguageButtonSwitchesTheNextDialog()
+        public void LanguageButtonSwitchesTheNextDialog()
         {
             Button language = Find<Button>(form1, "buttonLang");
             language.PerformClick();
@@ -276,7 +276,7 @@ namespace CyberCookingTimer.Tests
         }
 
         [Fact]
-        public void J11_FocusAndHoverColours()
+        public void FocusAndHoverColours()
         {
             WithDialog(form2 =>
             {
