@@ -50,9 +50,10 @@ namespace CyberCookingTimer
 
         internal void SetAlarm(Int32 hour, Int32 minute, Int32 second, DateTime now)
         {
-            // Form2 keeps only the clock fields, so a time not later than now lies on the next day.
+            // Form2 keeps only the clock fields, so a time before now lies on the next day. It also
+            // drops the milliseconds, so a time within the second just past is still today.
             alarmTime = now.Date.Add(new TimeSpan(hour, minute, second));
-            if (alarmTime <= now) alarmTime = alarmTime.AddDays(1);
+            if (alarmTime.AddSeconds(1) <= now) alarmTime = alarmTime.AddDays(1);
             timer1.Start();
             CheckAlarm(now);
         }

@@ -252,6 +252,9 @@ namespace CyberCookingTimer.Tests
             // A late tick still rings.
             form1.CheckAlarm(new DateTime(2026, 12, 14, 0, 2, 17));
             Assert.Equal("時間です", time.Text);
+            // 0:01 set at 12:00:00.900 keeps 12:00:01, which may be armed a moment after it.
+            form1.SetAlarm(12, 0, 1, new DateTime(2026, 12, 14, 12, 0, 1, 50));
+            Assert.Equal("時間です", time.Text);
         }
 
         [Fact]
