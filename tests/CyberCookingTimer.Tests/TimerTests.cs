@@ -119,6 +119,9 @@ namespace CyberCookingTimer.Tests
                     {
                         box.Value = step.start;
                         Find<Button>(form2, "button" + field + step.button).PerformClick();
+                        // Clicks as a hand makes them: Mono's SoundPlayer can crash when one
+                        // player starts again while its last sound is still being played.
+                        Pump(20);
                         Assert.True(step.expected == box.Value, field + step.button + " from " + step.start + " gave " + box.Value);
                     }
                 }
